@@ -28,7 +28,7 @@ public class CClock : MonoBehaviour
         txtMins.text = DateTime.Now.ToString("mm");
         Color c = txtSepar.color;
         // Flag starts true, so the separator shows first, then alternates each second.
-        c.a = (flag != true) ? 0 : 1;
+        c.a = flag ? 1 : 0;
         txtSepar.color = c;
 
         // Each tick starts a fresh coroutine one second later instead of looping.
